@@ -1,6 +1,5 @@
 # Builds, starts the example for a subsite and checks that the page's head holds the three links, in order, under its URL.
-set -e
-dotnet build -v q
+dotnet build -v q || exit
 u=http://intranet/sites/team/sub l=$u/_layouts/SharePointCustomHeaders
 got=$(mono bin/Debug/net48/SharePointCustomHeaders.exe $u | grep -o '<head>.*<title>' | grep -o "$l[^\"]*")
 if [ "$got" = "$l/js/jquery-1.6.2.min.js
